@@ -1,0 +1,13 @@
+using UnityEngine;
+
+/// <summary>
+/// Skips the opening or ending straight to Game.
+/// </summary>
+public class OPEDSkip : MonoBehaviour {
+
+	void OnClick () {
+		
+		CameraFade.StartFade(2f,0.0f, "Game");
+		Singleton<SoundPlayer>.instance.PlaySE("SE_Btn");
+	}
+}

@@ -1,0 +1,26 @@
+using UnityEngine;
+
+public class TwoIcon : MonoBehaviour {
+    private int m_CharaID;
+	//クリック可能判定
+    private bool m_Clickable; 
+
+    void Start() {
+
+        // The character ID is the last character of the object name, so names must end in a single
+        // digit 0-9.
+        m_CharaID = int.Parse(gameObject.name.Substring(gameObject.name.Length - 1));
+        UISprite uiSprite = GetComponent<UISprite>();
+
+        m_Clickable = true;
+
+    }
+
+    void OnClick() {
+        if (m_Clickable) {
+            GameManager.SetDetailCharaId(m_CharaID);
+            CameraFade.StartFade(2, 0, "PictureBook2");
+            Singleton<SoundPlayer>.instance.PlaySE("SE_Btn");
+        }
+    }
+}
