@@ -75,9 +75,8 @@ public class FeedCreate : MonoBehaviour
 		Int64 nYear = Convert.ToInt64(dt);
 		DateTime oldTime = new DateTime(nYear);
         TimeSpan ts = DateTime.Now.Subtract(oldTime);
-		// Only the Seconds and Minutes parts of the span are combined. For example, 2 min 7 s
-		// gives 127.
-		return ts.Seconds + (ts.Minutes * 60);
+		// The whole span in seconds. For example, 1 h 2 min 7 s gives 3727.
+		return (int)ts.TotalSeconds;
 	}
 	
 	private void Create()
@@ -155,6 +154,8 @@ public class FeedCreate : MonoBehaviour
 					break;
 				}
 			}
+			// As in Start, so the time away is not counted again in Update.
+			DBHandler.SetFeedTime();
 		}
 	}
 }
