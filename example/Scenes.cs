@@ -156,12 +156,8 @@ public static class Scenes
 	static void PictureBook2()
 	{
 		Make("Advertisement", 0, 0).AddComponent<AdvertisementInit>();
-		GameObject collider = Make("InfoCollider", 0, 0, 640, 1136);
-		Sprite(collider, "info_collider");
-		collider.SetActive(false);
-		GameObject panel = Make("InfoPanel", 0, 0, 0, 0);
-		Sprite(panel, "info_panel");
-		PanelMoveControl2 panelControl = Set(panel.AddComponent<PanelMoveControl2>(), "m_MoveSpeed", 5f, "m_DownSpeed", 1f);
+		GameObject collider = Collider();
+		PanelMoveControl2 panelControl = Set(Panel().AddComponent<PanelMoveControl2>(), "m_MoveSpeed", 5f, "m_DownSpeed", 1f);
 		for (int i = 0; i < 36; i++)
 		{
 			GameObject icon = Make("EsaIcon" + i, -250 + 100 * (i % 6), 400 - 100 * (i / 6), 80, 80);
@@ -220,17 +216,30 @@ public static class Scenes
 		GameObject percent = Make("TalkPercent", 200, 450, 30, 30);
 		Label(percent, string.Empty);
 		percent.AddComponent<TalkPercent>();
-		GameObject collider = Make("InfoCollider", 0, 0, 640, 1136);
-		Sprite(collider, "info_collider");
-		collider.SetActive(false);
-		GameObject panel = Make("InfoPanel", 0, 0, 0, 0);
-		Sprite(panel, "info_panel");
-		PanelMoveControl panelControl = Set(panel.AddComponent<PanelMoveControl>(), "m_MoveSpeed", 5f, "m_DownSpeed", 1f);
+		GameObject collider = Collider();
+		PanelMoveControl panelControl = Set(Panel().AddComponent<PanelMoveControl>(), "m_MoveSpeed", 5f, "m_DownSpeed", 1f);
 		GameObject infoLabel = Make("InfoLabel", 0, 0, 24, 24);
 		Set(Make("InfoManager", 0, 0).AddComponent<InfoManager>(), "m_InfoLabel", Label(infoLabel, string.Empty), "m_ExcelData", Texts, "m_ColliderPanel", collider);
 		Set(Button("InfoBtn", 250, -450, "btn_info").AddComponent<InfoBtn>(), "m_PanelObj", panelControl, "m_GoalPos", 1f);
 		Set(Button("InfoBack", 200, 250, "btn_close").AddComponent<InfoBack>(), "m_PanelObj", panelControl);
 		Button("Back0", -250, 500, "btn_back").AddComponent<OneIcon>();
+	}
+
+	// The info popup's collider, which blocks the screen behind it while it is open.
+	static GameObject Collider()
+	{
+		GameObject collider = Make("InfoCollider", 0, 0, 640, 1136);
+		Sprite(collider, "info_collider");
+		collider.SetActive(false);
+		return collider;
+	}
+
+	// The info popup's panel, closed at scale 0.
+	static GameObject Panel()
+	{
+		GameObject panel = Make("InfoPanel", 0, 0, 0, 0);
+		Sprite(panel, "info_panel");
+		return panel;
 	}
 
 	static void Ending()
