@@ -56,6 +56,7 @@ public class ShadowController : MonoBehaviour
 	{
 		//Ｘ方向への移動を0に
 		m_ShadowPosX = 0;
+		m_ScaleValueX = 136;
 		switch(s_CharaID)
 		{
 		case	0:
@@ -109,8 +110,7 @@ public class ShadowController : MonoBehaviour
 			break;
 			}
 
-		// m_ScaleValueX keeps its last value when the new id's case does not set it, so switching
-		// ids can carry a width over.
+		// Ids whose case sets no width keep the default 136.
 		transform.localScale = new Vector3(m_ScaleValueX, m_ScaleValueY);
 		transform.localPosition = new Vector3( m_CharaObj.transform.localPosition.x , m_CharaObj.transform.localPosition.y - m_ShadowPosY) ;
 		

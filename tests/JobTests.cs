@@ -116,6 +116,16 @@ public class JobTests
 		Assert.Equal(0f, DBHandler.GetEvolveGauge());
 		// The shadow of character 1 stands 100 below it.
 		Assert.Equal(-200f, Play.Get<Transform>("Shadow").localPosition.y);
+
+		// Character 6's wide shadow is not carried over to character 7, which keeps the default.
+		DBHandler.SetCharaID(6);
+		DBHandler.SetEvolveGauge(0.9f);
+		DBHandler.AddFeedNum();
+		play.Restart().Do("tap Start", "wait 1.5");
+		Assert.Equal(200f, Play.Get<Transform>("Shadow").localScale.x);
+		play.Do("tap EatBtn", "wait 1");
+		Assert.Equal("chara07_wait01", Play.SpriteOf("Chara"));
+		Assert.Equal(136f, Play.Get<Transform>("Shadow").localScale.x);
 	}
 
 	[Fact]
