@@ -100,6 +100,7 @@ public class EndingManager : MonoBehaviour
                         CameraFade.StartFade(2f, 0f, "Game");
                     }
                     GameManager.ResetEnvironment();
+                    isFadeIn = false;
                 }
                 else
                 {
