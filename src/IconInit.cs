@@ -1,7 +1,7 @@
 using UnityEngine;
 
 public class IconInit : MonoBehaviour {
-	private bool	isInit		= false;
+	private static bool	isInit		= false;
 
 
 	/// <summary>

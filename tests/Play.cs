@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using UnityEngine;
 using Xunit;
 
@@ -19,14 +20,21 @@ public sealed class Play : IDisposable
 
 	public Play(bool android = false)
 	{
-		session = new Session(save, android, output, false);
+		session = NewRun(android);
+	}
+
+	// Each run of the game is a new process, so IconInit's once-a-run flag starts false again.
+	Session NewRun(bool android)
+	{
+		typeof(IconInit).GetField("isInit", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, false);
+		return new Session(save, android, output, false);
 	}
 
 	// Quits, then starts again on the same save, as a second run of the game.
 	public Play Restart()
 	{
 		Do("quit");
-		session = new Session(save, false, output, false);
+		session = NewRun(false);
 		return this;
 	}
 
