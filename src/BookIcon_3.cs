@@ -56,7 +56,7 @@ public class BookIcon_3 : MonoBehaviour
             GameManager.SetDetailCharaId(m_CharaID);
             Debug.Log("遷移" + m_CharaID);
             //絵画図鑑挙手本
-            CameraFade.StartFade(2f, 0f, "PictureDetail");
+            CameraFade.StartFade(NC.SCENE_FADE_SPEED, 0f, "PictureDetail");
             Singleton<SoundPlayer>.instance.PlaySE("SE_Btn");
         }
 

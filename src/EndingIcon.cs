@@ -61,7 +61,7 @@ public class EndingIcon : MonoBehaviour
             // back button.
             GameManager.SetIsSeeFromPicture();
             //エンディングシーン
-            CameraFade.StartFade(2f, 0f, "Ending");
+            CameraFade.StartFade(NC.SCENE_FADE_SPEED, 0f, "Ending");
             Singleton<SoundPlayer>.instance.PlaySE("SE_Btn");
         }
 

@@ -94,10 +94,10 @@ public class EndingManager : MonoBehaviour
                     // though the environment is reset either way.
                     if(GameManager.IsSeeFromPicture())
                     {
-                        CameraFade.StartFade(2f, 0f, "PictureBook3");
+                        CameraFade.StartFade(NC.SCENE_FADE_SPEED, 0f, "PictureBook3");
                     }else if (GameManager.GetEndingId()==1)
                     {
-                        CameraFade.StartFade(2f, 0f, "Game");
+                        CameraFade.StartFade(NC.SCENE_FADE_SPEED, 0f, "Game");
                     }
                     GameManager.ResetEnvironment();
                     isFadeIn = false;

@@ -47,7 +47,7 @@ public class EventManager : MonoBehaviour
             // Runs every frame after the scroll ends, so StartFade is called repeatedly until the
             // scene changes.
             GameManager.ResetEnvironment();
-            CameraFade.StartFade(2f, 0f, "Game");
+            CameraFade.StartFade(NC.SCENE_FADE_SPEED, 0f, "Game");
         }
     }
 }

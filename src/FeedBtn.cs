@@ -7,7 +7,7 @@ public class FeedBtn : MonoBehaviour {
 
 	void OnClick () {
 		
-		CameraFade.StartFade(2f,0.0f, "Feed");
+		CameraFade.StartFade(NC.SCENE_FADE_SPEED,0.0f, "Feed");
 		Singleton<SoundPlayer>.instance.PlaySE("SE_Btn");
 	}
 }

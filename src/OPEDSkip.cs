@@ -7,7 +7,7 @@ public class OPEDSkip : MonoBehaviour {
 
 	void OnClick () {
 		
-		CameraFade.StartFade(2f,0.0f, "Game");
+		CameraFade.StartFade(NC.SCENE_FADE_SPEED,0.0f, "Game");
 		Singleton<SoundPlayer>.instance.PlaySE("SE_Btn");
 	}
 }

@@ -21,7 +21,7 @@ public class OneIcon : MonoBehaviour {
             GameManager.SetDetailCharaId(m_CharaID);
             // Stores the chosen character first, so the picture-book page can read it once the
             // fade loads it.
-            CameraFade.StartFade(2, 0, "PictureBook");
+            CameraFade.StartFade(NC.SCENE_FADE_SPEED, 0, "PictureBook");
 			Singleton<SoundPlayer>.instance.PlaySE("SE_Btn");
         }
     }

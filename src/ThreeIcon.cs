@@ -19,7 +19,7 @@ public class ThreeIcon : MonoBehaviour {
     void OnClick() {
         if (m_Clickable) {
             GameManager.SetDetailCharaId(m_CharaID);
-            CameraFade.StartFade(2, 0, "PictureBook3");
+            CameraFade.StartFade(NC.SCENE_FADE_SPEED, 0, "PictureBook3");
             Singleton<SoundPlayer>.instance.PlaySE("SE_Btn");
         }
     }

@@ -8,7 +8,7 @@ public class TitleSceneChange : MonoBehaviour {
         // The first time, the opening story plays; after that, the title goes straight to the
         // game.
         if (DBHandler.IsOpeningLooked()) {
-            CameraFade.StartFade(2, 0, "Game");
+            CameraFade.StartFade(NC.SCENE_FADE_SPEED, 0, "Game");
         }
         else {
             //４コママンガの初期設定を行う
@@ -17,7 +17,7 @@ public class TitleSceneChange : MonoBehaviour {
             DBHandler.AddDrugNum();
             DBHandler.SetDrugTime();
             GameManager.SetEventId(0);
-            CameraFade.StartFade(2, 0, "Event");
+            CameraFade.StartFade(NC.SCENE_FADE_SPEED, 0, "Event");
         }
 
         if (m_SEName != null) {
