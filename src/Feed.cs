@@ -181,12 +181,12 @@ public class Feed : MonoBehaviour
         m_BaseScale = transform.localScale;
         // Lowest height the squash in Elastic shrinks to before springing back. It must be reset
         // whenever the item is reused, because Elastic leaves it equal to the base height.
-        m_GoalScale = m_BaseScale.y - 50f;
+        m_GoalScale = m_BaseScale.y - NC.FEED_ELASTIC_SCALE;
         // Per-frame step that would carry the item from its Start position to (200, 300) in 30
         // frames. For example, x = -100 gives (200 + 100) / 30 = 10 per frame. Move begins from
         // the raised position set in Pluck, so the y target of 300 is reached in fewer frames.
-        m_MovePos.x = (200f - transform.localPosition.x) / 30f;
-        m_MovePos.y = (300f - transform.localPosition.y) / 30f;
+        m_MovePos.x = (NC.FEED_MARK_X - transform.localPosition.x) / NC.FEED_MOVE_TIME;
+        m_MovePos.y = (NC.FEED_MARK_Y - transform.localPosition.y) / NC.FEED_MOVE_TIME;
         m_Swipe = GetComponent<Swipe>();
         m_Sprite = GetComponent<UISprite>();
         // Inspector sprite, kept only when no case below replaces it.
@@ -2788,21 +2788,21 @@ public class Feed : MonoBehaviour
         // the sequence or replay the sound.
         if (m_Swipe.GetSwipe(pos, scale) && m_GetAction == 0)
         {
-            m_GetAction = 1;
+            m_GetAction = NC.FEED_GET_PLUCK;
             Singleton<SoundPlayer>.instance.PlaySE("SE_Feed01");
         }
 
         switch (m_GetAction)
         {
-            case 1:
+            case NC.FEED_GET_PLUCK:
                 Pluck();
                 break;
 
-            case 2:
+            case NC.FEED_GET_ELASTIC:
                 Elastic();
                 break;
 
-            case 3:
+            case NC.FEED_GET_MOVE:
                 Move();
                 break;
         }
@@ -2823,7 +2823,7 @@ public class Feed : MonoBehaviour
         m_GetAction = 0;
         // Without this reset, Elastic would see the goal already equal to the base height and skip
         // the squash on the next use.
-        m_GoalScale = m_BaseScale.y - 50f;
+        m_GoalScale = m_BaseScale.y - NC.FEED_ELASTIC_SCALE;
     }
 
     /// <summary>
@@ -2832,7 +2832,7 @@ public class Feed : MonoBehaviour
     /// </summary>
     void Pluck()
     {
-        transform.localScale += new Vector3(2f, 2f);
+        transform.localScale += new Vector3(NC.FEED_PLUCK_SPEED, NC.FEED_PLUCK_SPEED);
         // Looks up the swiped sprite by matching the current name against the kind names. After
         // the first frame the name is a swiped one, so no branch matches later and the sprite
         // stays put. If two kind names are equal, the first match wins.
@@ -2982,11 +2982,11 @@ public class Feed : MonoBehaviour
 		}
         // The bubble is opened at the stretched position before the item is moved 80 up from its
         // base position.
-        if (transform.localScale.y >= m_BaseScale.y + 90f)
+        if (transform.localScale.y >= m_BaseScale.y + NC.FEED_PLUCK_SCALE)
         {
             m_Shout.Open(transform.localPosition, s_flg);
             transform.localPosition = new Vector3(m_BasePos.x, m_BasePos.y + 80f);
-            m_GetAction = 2;
+            m_GetAction = NC.FEED_GET_ELASTIC;
             Singleton<SoundPlayer>.instance.PlaySE("SE_Feed02");
         }
     }
@@ -3000,7 +3000,7 @@ public class Feed : MonoBehaviour
     {
         if (m_GoalScale < m_BaseScale.y)
         {
-            transform.localScale -= new Vector3(8f, 8f);
+            transform.localScale -= new Vector3(NC.FEED_ELASTIC_SPEED, NC.FEED_ELASTIC_SPEED);
             if (m_GoalScale >= transform.localScale.y)
             {
                 // Setting the goal to the base height switches to the growing half. The check
@@ -3010,14 +3010,14 @@ public class Feed : MonoBehaviour
         }
         if (m_GoalScale == m_BaseScale.y)
         {
-            transform.localScale += new Vector3(8f, 8f);
+            transform.localScale += new Vector3(NC.FEED_ELASTIC_SPEED, NC.FEED_ELASTIC_SPEED);
             if (m_GoalScale <= transform.localScale.y)
             {
                 // Snaps exactly to the base size so that overshooting by up to 8 is not carried
                 // into Move.
                 transform.localScale = m_BaseScale;
                 m_Shout.Close();
-                m_GetAction = 3;
+                m_GetAction = NC.FEED_GET_MOVE;
             }
         }
     }
@@ -3029,8 +3029,8 @@ public class Feed : MonoBehaviour
     void Move()
     {
         transform.localPosition += new Vector3(m_MovePos.x, m_MovePos.y);
-        transform.localScale -= new Vector3(4f, 4f);
-        if (transform.localPosition.y >= 300f)
+        transform.localScale -= new Vector3(NC.FEED_IN_SPEED, NC.FEED_IN_SPEED);
+        if (transform.localPosition.y >= NC.FEED_MARK_Y)
         {
             // Init runs first so the item is hidden and reset before the count is raised and the
             // label is refreshed.
