@@ -71,7 +71,7 @@ public class CharaEat : MonoBehaviour
 		m_Count += Time.deltaTime;
 		// Frames swap every 0.4 seconds. The first frame goes to the second, and the second ends
 		// the meal.
-		if(m_Count >= 0.4f)
+		if(m_Count >= NC.SPRITE_CHAGNE_NUM)
 		{
 			if(m_Sprite.spriteName == m_SpriteList[0])
 			{

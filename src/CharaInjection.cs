@@ -79,7 +79,7 @@ public class CharaInjection : MonoBehaviour
 	private void Wait()
 	{
 		m_Count += Time.deltaTime;
-		if(m_Count >= 0.4f)
+		if(m_Count >= NC.SPRITE_CHAGNE_NUM)
 		{
 			//ここで進化チェック
 			if (DBHandler.GetEvolveGauge() >= 1)

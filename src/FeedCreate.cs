@@ -38,7 +38,7 @@ public class FeedCreate : MonoBehaviour
 		// Food due for the time away is added to the count that was saved as shown. For example,
 		// 23 seconds away with 2 saved gives 4 + 2 = 6 Create calls.
 		int timeSub = this.GetTimeSub();
-		int createCount = (timeSub / 5) + DBHandler.GetFeedViewNum();
+		int createCount = (timeSub / NC.FEED_CREATE_TIME) + DBHandler.GetFeedViewNum();
 		for(int i = 0; i < createCount; i++)
 		{
 			this.Create();
@@ -57,7 +57,7 @@ public class FeedCreate : MonoBehaviour
 	{
 		// Each frame compares against the stored time. Once 5 seconds have passed, one food
 		// appears and the clock restarts from now.
-		if(GetTimeSub() >= 5)
+		if(GetTimeSub() >= NC.FEED_CREATE_TIME)
 		{
 			this.Create();
 			DBHandler.SetFeedTime();
@@ -145,7 +145,7 @@ public class FeedCreate : MonoBehaviour
 			int timeSub = this.GetTimeSub();
 			// The saved shown count is not added here, because the food objects stayed active
 			// during the pause.
-			int createCount = timeSub / 5;
+			int createCount = timeSub / NC.FEED_CREATE_TIME;
 			for(int i = 0; i < createCount; i++)
 			{
 				this.Create();

@@ -25,7 +25,7 @@ public class IconInit : MonoBehaviour {
 
 			// Placed for a 640x1136 reference screen; RectSet converts the 128x128 icon at
 			// (500,30) to device pixels.
-			RectSet.Calc (640, 1136, false);
+			RectSet.Calc (NC.MANUAL_WIDTH, NC.MANUAL_HEIGHT, false);
 			Rect r = new Rect (500, 30, 128, 128);
 			Rect f = RectSet.GetRect (r);
 

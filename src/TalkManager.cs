@@ -179,7 +179,7 @@ public class TalkManager : MonoBehaviour
 			float time = Time.time;
 
 			//流れるスピード
-			if((time - m_PreTime) >= 0.1f )
+			if((time - m_PreTime) >= NC.TEXT_SPEED )
 			{
 				// One character every 0.1 seconds, so a 30-character line takes about 3 seconds.
 				m_ManLabel.text += m_StrBuf.Substring(0, 1);

@@ -12,7 +12,7 @@ public class TitleStart : MonoBehaviour {
     void Start() {
         // The alpha starts by falling at 0.018 per frame, so a full fade from 1 to 0 takes about
         // 56 frames.
-        m_Alpha = -0.018f;
+        m_Alpha = -NC.ALPHA_SPEED;
         m_Widget = this.gameObject.GetComponent<UIWidget>();
         m_Color = m_Widget.color;
         m_StartFlg = false;
