@@ -27,7 +27,7 @@ public class EndingIcon : MonoBehaviour
             //ボタンを押せた方がいい
             m_Clickable = true;
         }
-        else if (m_EndingID == 4)
+        else if (m_EndingID == NC.ENDING_LAST)
         {
 
             // Ending 4 stays fully hidden until unlocked instead of showing a question mark.

@@ -95,7 +95,7 @@ public class EndingManager : MonoBehaviour
                     if(GameManager.IsSeeFromPicture())
                     {
                         CameraFade.StartFade(NC.SCENE_FADE_SPEED, 0f, "PictureBook3");
-                    }else if (GameManager.GetEndingId()==1)
+                    }else if (GameManager.GetEndingId()==NC.ENDING_FIRST)
                     {
                         CameraFade.StartFade(NC.SCENE_FADE_SPEED, 0f, "Game");
                     }

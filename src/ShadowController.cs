@@ -47,7 +47,7 @@ public class ShadowController : MonoBehaviour
 			}
 		// Only ids 1 to 20 track the character each frame; id 0 keeps the position set in
 		// ShadowInit.
-		if(s_CharaID >= 1 && s_CharaID <= 20)
+		if(s_CharaID >= 1 && s_CharaID <= NC.CHARA_NEWMAX_ID)
 		{
 			transform.localPosition = new Vector3(m_CharaObj.transform.localPosition.x + m_ShadowPosX, m_CharaObj.transform.localPosition.y - m_ShadowPosY) ;
 				}

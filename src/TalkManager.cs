@@ -88,17 +88,17 @@ public class TalkManager : MonoBehaviour
 			listMaxNum = 20;
 		}
 		//ひとつめのエンディングを見ていない場合は、20
-		else if( CharaManager.GetCharaID() >= 1 && CharaManager.GetCharaID() <= 7 && DBHandler.IsEndingGet(1) == false )
+		else if( CharaManager.GetCharaID() >= 1 && CharaManager.GetCharaID() <= 7 && DBHandler.IsEndingGet(NC.ENDING_FIRST) == false )
 		{
 			listMaxNum = 20;
 		}
 		//ひとつめのエンディングを見ているかつ、図鑑が拡張されている場合は、30
 		else if( CharaManager.GetCharaID() >= 1 && CharaManager.GetCharaID() <= 7 && DBHandler.IsCharaGet(CharaManager.GetCharaID()+100) == true )
 		{
-			listMaxNum = 30;
+			listMaxNum = NC.TALK_NUM;
 		}
 		//ひとつめのエンディングを見ているかつ、図鑑が拡張されていない場合は、20
-		else if( CharaManager.GetCharaID() >= 1 && CharaManager.GetCharaID() <= 7 && DBHandler.IsEndingGet(1) == true )
+		else if( CharaManager.GetCharaID() >= 1 && CharaManager.GetCharaID() <= 7 && DBHandler.IsEndingGet(NC.ENDING_FIRST) == true )
 		{
 			listMaxNum = 20;
 		}
@@ -113,7 +113,7 @@ public class TalkManager : MonoBehaviour
 
 		// In the Game scene after the first ending, a nonzero SecondVerID replaces the drawn line
 		// with the row it points to.
-		if(Application.loadedLevelName.Equals("Game") == true && DBHandler.IsEndingGet(1) == true )
+		if(Application.loadedLevelName.Equals("Game") == true && DBHandler.IsEndingGet(NC.ENDING_FIRST) == true )
 		{
 			//第一エンディング
 			int secId = randNum;

@@ -24,7 +24,7 @@ public class TalkPercent : MonoBehaviour {
 						listMaxnum = 20;
 				}
 				//最初のエンディングを見ていない場合は、数が２０として達成率を求める
-				else if(CharaManager.GetCharaID() >= 1 && CharaManager.GetCharaID() <= 7 && DBHandler.IsEndingGet(1) == false)
+				else if(CharaManager.GetCharaID() >= 1 && CharaManager.GetCharaID() <= 7 && DBHandler.IsEndingGet(NC.ENDING_FIRST) == false)
 				{
 						listMaxnum = 20;
 				}
@@ -32,7 +32,7 @@ public class TalkPercent : MonoBehaviour {
 				else if(CharaManager.GetCharaID() >= 1 && CharaManager.GetCharaID() <= 7
 				&& DBHandler.IsCharaGet(CharaManager.GetCharaID()+100) == true)
 				{
-						listMaxnum = 30;
+						listMaxnum = NC.TALK_NUM;
 						}
 				//最初のエンディングを見ていて、図鑑が拡張されていない場合、２０キャラで求める
 				else if(CharaManager.GetCharaID() >= 1 && CharaManager.GetCharaID() <= 7
