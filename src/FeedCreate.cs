@@ -72,8 +72,8 @@ public class FeedCreate : MonoBehaviour
 		// The stored time is a tick count in string form, read back with new DateTime(ticks).
 		// Convert throws if the value is not numeric.
 		String dt = DBHandler.GetFeedTime();
-		Int64 nYear = Convert.ToInt64(dt);
-		DateTime oldTime = new DateTime(nYear);
+		Int64 nTicks = Convert.ToInt64(dt);
+		DateTime oldTime = new DateTime(nTicks);
         TimeSpan ts = DateTime.Now.Subtract(oldTime);
 		// The whole span in seconds. For example, 1 h 2 min 7 s gives 3727.
 		return (int)ts.TotalSeconds;
