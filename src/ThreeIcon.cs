@@ -10,7 +10,6 @@ public class ThreeIcon : MonoBehaviour {
         // The character ID is the last character of the object name, so names must end in a single
         // digit 0-9.
         m_CharaID = int.Parse(gameObject.name.Substring(gameObject.name.Length - 1));
-        UISprite uiSprite = GetComponent<UISprite>();
 
         m_Clickable = true;
 
