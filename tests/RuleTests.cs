@@ -3,7 +3,7 @@ using UnityEngine;
 using Xunit;
 
 /// <summary>
-/// The rules, branches and error paths that the jobs rest on, grouped by part.
+/// The rules, branches and error paths that the player's actions rest on, grouped by part.
 /// </summary>
 public class RuleTests
 {

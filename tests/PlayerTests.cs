@@ -3,9 +3,9 @@ using UnityEngine;
 using Xunit;
 
 /// <summary>
-/// One test a job of ../shared/DESIGN.md, played through the example's scenes and commands.
+/// One test for each thing the player does, played through the example's scenes and commands.
 /// </summary>
-public class JobTests
+public class PlayerTests
 {
 	[Fact]
 	public void Title_FirstTapGivesDrugsAndPlaysOpening_LaterStartsGoToGame()
